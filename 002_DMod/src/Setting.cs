@@ -21,6 +21,7 @@ namespace DMod
             videoUploaded,
             friendList,
             alert,
+            Close,
         }
 
 
