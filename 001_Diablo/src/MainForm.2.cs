@@ -13,7 +13,7 @@ using System.Reflection;
 using System.Security.Cryptography;
 using System.Security.Permissions;
 using System.Windows.Forms;
-using ListView = Diablo.Helper.ListView;
+using ListView = System.Windows.Forms.ListView;
 
 namespace Diablo {
 	public partial class MainForm : Form {

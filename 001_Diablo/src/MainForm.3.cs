@@ -3,7 +3,7 @@
  * and level when none exist. It also sets the label colour: silver for the fallback, the RGB
  * colour otherwise.
  */
-using Diablo.Helper;
+using static Diablo.Helper;
 using System.Drawing;
 using System.Linq;
 using System.Timers;

@@ -7,7 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Helper;
+using static Diablo.Helper;
 
 namespace Diablo
 {

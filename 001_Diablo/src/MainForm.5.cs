@@ -11,7 +11,7 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Linq;
-using Helper;
+using static Diablo.Helper;
 
 namespace Diablo
 {
@@ -65,7 +65,7 @@ namespace Diablo
           break;
         case ItemAction.Export:
           Item currentExport = (((ContextMenu)cm.Parent).SourceControl as PictureBox).Tag as Item;
-          ExportItem(dictAddress, Helper.Helper.GetProperty(currentExport, ItemProperty.Full_Name).Value);
+          ExportItem(dictAddress, Helper.GetProperty(currentExport, ItemProperty.Full_Name).Value);
           break;
         case ItemAction.Edit:
           Item currentEdit = (((ContextMenu)cm.Parent).SourceControl as PictureBox).Tag as Item;
@@ -73,7 +73,7 @@ namespace Diablo
           // editor closes.
           currentEdit.PictureBox.MouseLeave -= Item_MouseLeave;
           lblResult.Text =
-               Helper.Helper.GetProperty(currentEdit, ItemProperty.Full_Name).Value.ToUpper();
+               Helper.GetProperty(currentEdit, ItemProperty.Full_Name).Value.ToUpper();
 
           EditItem ei = new EditItem { CurrentItem = currentEdit };
           ei.ShowDialog(this);

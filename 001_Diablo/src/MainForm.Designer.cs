@@ -1315,7 +1315,7 @@ namespace Diablo
             this.lblResistLightning.ForeColor = System.Drawing.Color.Silver;
             this.lblResistLightning.Location = new System.Drawing.Point(257, 319);
             this.lblResistLightning.Name = "lblResistLightning";
-            this.lblResistLightning.Size = new System.Drawing.Size(45, 13);
+            this.lblResistLightning.Size = new System.Drawing.Size(45, 16);
             this.lblResistLightning.TabIndex = 25;
             this.lblResistLightning.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -1326,7 +1326,7 @@ namespace Diablo
             this.lblResistFire.ForeColor = System.Drawing.Color.Silver;
             this.lblResistFire.Location = new System.Drawing.Point(257, 290);
             this.lblResistFire.Name = "lblResistFire";
-            this.lblResistFire.Size = new System.Drawing.Size(45, 13);
+            this.lblResistFire.Size = new System.Drawing.Size(45, 16);
             this.lblResistFire.TabIndex = 24;
             this.lblResistFire.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -1337,7 +1337,7 @@ namespace Diablo
             this.lblResistMagic.ForeColor = System.Drawing.Color.Silver;
             this.lblResistMagic.Location = new System.Drawing.Point(257, 264);
             this.lblResistMagic.Name = "lblResistMagic";
-            this.lblResistMagic.Size = new System.Drawing.Size(45, 13);
+            this.lblResistMagic.Size = new System.Drawing.Size(45, 16);
             this.lblResistMagic.TabIndex = 23;
             this.lblResistMagic.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -1348,7 +1348,7 @@ namespace Diablo
             this.lblDamage.ForeColor = System.Drawing.Color.Silver;
             this.lblDamage.Location = new System.Drawing.Point(257, 226);
             this.lblDamage.Name = "lblDamage";
-            this.lblDamage.Size = new System.Drawing.Size(45, 13);
+            this.lblDamage.Size = new System.Drawing.Size(45, 16);
             this.lblDamage.TabIndex = 22;
             this.lblDamage.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -1359,7 +1359,7 @@ namespace Diablo
             this.lblToHit.ForeColor = System.Drawing.Color.Silver;
             this.lblToHit.Location = new System.Drawing.Point(257, 198);
             this.lblToHit.Name = "lblToHit";
-            this.lblToHit.Size = new System.Drawing.Size(45, 13);
+            this.lblToHit.Size = new System.Drawing.Size(45, 16);
             this.lblToHit.TabIndex = 21;
             this.lblToHit.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -1370,7 +1370,7 @@ namespace Diablo
             this.lblArmorClass.ForeColor = System.Drawing.Color.Silver;
             this.lblArmorClass.Location = new System.Drawing.Point(257, 170);
             this.lblArmorClass.Name = "lblArmorClass";
-            this.lblArmorClass.Size = new System.Drawing.Size(45, 13);
+            this.lblArmorClass.Size = new System.Drawing.Size(45, 19);
             this.lblArmorClass.TabIndex = 20;
             this.lblArmorClass.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -1559,5 +1559,101 @@ namespace Diablo
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+
+        private System.ComponentModel.IContainer components;
+        private System.Windows.Forms.ImageList imageList1;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Label lblResult;
+        private System.Windows.Forms.PictureBox picBelt8;
+        private System.Windows.Forms.PictureBox picBelt7;
+        private System.Windows.Forms.PictureBox picBelt6;
+        private System.Windows.Forms.PictureBox picBelt5;
+        private System.Windows.Forms.PictureBox picBelt4;
+        private System.Windows.Forms.PictureBox picBelt3;
+        private System.Windows.Forms.PictureBox picBelt2;
+        private System.Windows.Forms.PictureBox picBelt1;
+        private System.Windows.Forms.PictureBox pic40;
+        private System.Windows.Forms.PictureBox pic39;
+        private System.Windows.Forms.PictureBox pic38;
+        private System.Windows.Forms.PictureBox pic37;
+        private System.Windows.Forms.PictureBox pic36;
+        private System.Windows.Forms.PictureBox pic35;
+        private System.Windows.Forms.PictureBox pic34;
+        private System.Windows.Forms.PictureBox pic33;
+        private System.Windows.Forms.PictureBox pic32;
+        private System.Windows.Forms.PictureBox pic31;
+        private System.Windows.Forms.PictureBox pic30;
+        private System.Windows.Forms.PictureBox pic29;
+        private System.Windows.Forms.PictureBox pic28;
+        private System.Windows.Forms.PictureBox pic27;
+        private System.Windows.Forms.PictureBox pic26;
+        private System.Windows.Forms.PictureBox pic25;
+        private System.Windows.Forms.PictureBox pic24;
+        private System.Windows.Forms.PictureBox pic23;
+        private System.Windows.Forms.PictureBox pic22;
+        private System.Windows.Forms.PictureBox pic21;
+        private System.Windows.Forms.PictureBox pic20;
+        private System.Windows.Forms.PictureBox picHead;
+        private System.Windows.Forms.PictureBox pic19;
+        private System.Windows.Forms.PictureBox picBody;
+        private System.Windows.Forms.PictureBox pic18;
+        private System.Windows.Forms.PictureBox picLHand;
+        private System.Windows.Forms.PictureBox pic17;
+        private System.Windows.Forms.PictureBox picRHand;
+        private System.Windows.Forms.PictureBox pic16;
+        private System.Windows.Forms.PictureBox picNeck;
+        private System.Windows.Forms.PictureBox pic15;
+        private System.Windows.Forms.PictureBox picRRing;
+        private System.Windows.Forms.PictureBox pic14;
+        private System.Windows.Forms.PictureBox picLRing;
+        private System.Windows.Forms.PictureBox pic13;
+        private System.Windows.Forms.PictureBox pic10;
+        private System.Windows.Forms.PictureBox pic12;
+        private System.Windows.Forms.PictureBox pic9;
+        private System.Windows.Forms.PictureBox pic11;
+        private System.Windows.Forms.PictureBox pic8;
+        private System.Windows.Forms.PictureBox pic7;
+        private System.Windows.Forms.PictureBox pic6;
+        private System.Windows.Forms.PictureBox pic5;
+        private System.Windows.Forms.PictureBox pic4;
+        private System.Windows.Forms.PictureBox pic3;
+        private System.Windows.Forms.PictureBox pic2;
+        private System.Windows.Forms.PictureBox pic1;
+        private System.Windows.Forms.TextBox txtLevel;
+        private System.Windows.Forms.TextBox txtVitalityBase;
+        private System.Windows.Forms.TextBox txtDexterityBase;
+        private System.Windows.Forms.TextBox txtMagicBase;
+        private System.Windows.Forms.TextBox txtStrengthBase;
+        private System.Windows.Forms.TextBox txtManaNow;
+        private System.Windows.Forms.TextBox txtManaBase;
+        private System.Windows.Forms.TextBox txtLifeNow;
+        private System.Windows.Forms.TextBox txtLifeBase;
+        private System.Windows.Forms.TextBox txtPointsToDistribute;
+        private System.Windows.Forms.TextBox txtClass;
+        private System.Windows.Forms.TextBox txtName;
+        private System.Windows.Forms.TextBox txtExperience;
+        private System.Windows.Forms.TextBox txtNextLevel;
+        private System.Windows.Forms.TextBox txtGold;
+        private System.Windows.Forms.TextBox txtVitalityNow;
+        private System.Windows.Forms.TextBox txtDexterityNow;
+        private System.Windows.Forms.TextBox txtMagicNow;
+        private System.Windows.Forms.TextBox txtStrengthNow;
+        private System.Windows.Forms.Label lblResistLightning;
+        private System.Windows.Forms.Label lblResistFire;
+        private System.Windows.Forms.Label lblResistMagic;
+        private System.Windows.Forms.Label lblDamage;
+        private System.Windows.Forms.Label lblToHit;
+        private System.Windows.Forms.Label lblArmorClass;
+        private System.Windows.Forms.Label lblManaBase;
+        private System.Windows.Forms.Label lblManaNow;
+        private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem saveCharToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripSeparator toolStripMenuItem2;
+        private System.Windows.Forms.ToolStripMenuItem refreshToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem noSoundsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem extrasToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
     }
 }

@@ -74,9 +74,8 @@ namespace Diablo
             txtManaBase.Tag = new List<Helper.ItemProperty>() { Helper.ItemProperty.To_Magic, Helper.ItemProperty.To_Mana };
             txtManaNow.Tag = new List<Helper.ItemProperty>() { Helper.ItemProperty.To_Magic, Helper.ItemProperty.To_Mana };
 
-            // If the 4-byte stat reads 257, the level is shown as 1; any other value is used as it
-            // is.
-            Helper.Player.Level = Helper.GetStat(6841856, 4) == 257 ? 1 : Helper.GetStat(6841856, 4);
+            // The level is one byte; the next byte holds the highest level reached.
+            Helper.Player.Level = Helper.GetStat(6841856, 1);
             Helper.Player.Name = Helper.GetName(6841736).ToUpper();
             Helper.Player.Experience = Helper.GetStat(6841860, 4);
             Helper.Player.NextLevel = Helper.GetStat(6841868, 4);
