@@ -53,10 +53,13 @@ namespace Diablo
             InitializeComponent();
         }
 
+        /// <summary>
+        /// Finds the game; the editor's own process may carry the same name, so it is passed over.
+        /// </summary>
         private void MainForm_Load(object sender, EventArgs e)
         {
             CreateContextMenus();
-            Helper.pDiablo = Process.GetProcessesByName("Diablo").FirstOrDefault();
+            Helper.pDiablo = Process.GetProcessesByName("Diablo").FirstOrDefault(x => x.Id != Process.GetCurrentProcess().Id);
             if (Helper.pDiablo == null)
             {
                 MessageBox.Show("Diablo is not running. Start the game first.", "Diablo");
