@@ -144,6 +144,17 @@ public class EditorTests : IClassFixture<Game>, IDisposable
     }
 
     [Fact]
+    public void DamageBonusesCountByTheirStat()
+    {
+        var memory = File.ReadAllBytes(game.Memory);
+        BitConverter.GetBytes(0).CopyTo(memory, Game.Worn + 4 * 368 + 0xF4);
+        BitConverter.GetBytes(2).CopyTo(memory, Game.Worn + 4 * 368 + 0x124);
+        File.WriteAllBytes(game.Memory, memory);
+        form.LoadChar();
+        Assert.Equal("14-22", TextOf("lblDamage"));
+    }
+
+    [Fact]
     public void DamageWithoutAnEquippableWeaponComesFromStrengthAndLevel()
     {
         var memory = File.ReadAllBytes(game.Memory);

@@ -3,7 +3,7 @@
  * resets every inventory cell to a blank 26-pixel square. It then groups the used slots by item
  * and enlarges one picture per group to cover the item's footprint, hiding the others. PlotBelt
  * finds each belt item's slot by address and binds it to the matching picBelt picture. Both keep
- * the item in Tag and attach the shared hover handlers.
+ * the item in Tag and attach the shared hover handlers once.
  */
 using System;
 using System.Collections.Generic;
@@ -18,10 +18,6 @@ using ListView = System.Windows.Forms.ListView;
 namespace Diablo {
 	public partial class MainForm : Form {
 		private void PlotInventory() {
-			// With no items the method returns before the reset, so pictures from an earlier plot
-			// stay as they were.
-			if (Helper.Player.Inventory.Items.Count == 0) return;
-
 			// ToList only forces the lambda to run on every slot. Resetting first lets cells that
 			// an earlier plot hid or enlarged start again as single squares.
 			Helper.Player.Inventory.Slots.Select(x => {
@@ -32,6 +28,9 @@ namespace Diablo {
 													 x.Pic.Visible = true;
 													 return x;
 												 }).ToList();
+
+			// With no items there is nothing more to plot once the cells are reset.
+			if (Helper.Player.Inventory.Items.Count == 0) return;
 
 			// A name shorter than seven characters keeps the "pic" plus position cells and leaves
 			// out longer names such as the picBelt ones.
@@ -89,6 +88,9 @@ namespace Diablo {
 				match.Tag = item;
 				match.BackColor = Color.FromArgb(100, 144, 99, 99);
 
+				// Removed first, so a picture plotted again keeps one handler of each.
+				match.MouseEnter -= Item_MouseEnter;
+				match.MouseLeave -= Item_MouseLeave;
 				match.MouseEnter += Item_MouseEnter;
 				match.MouseLeave += Item_MouseLeave;
 			}
@@ -111,6 +113,8 @@ namespace Diablo {
 				slot.Pic.BackColor = Color.FromArgb(100, 144, 99, 99);
 				slot.Item = item;
 				slot.Pic.Tag = item;
+				slot.Pic.MouseEnter -= Item_MouseEnter;
+				slot.Pic.MouseLeave -= Item_MouseLeave;
 				slot.Pic.MouseEnter += Item_MouseEnter;
 				slot.Pic.MouseLeave += Item_MouseLeave;
 			}

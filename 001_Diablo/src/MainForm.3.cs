@@ -17,28 +17,26 @@ namespace Diablo
         private string GetPlayerDamage()
         {
             lblDamage.ForeColor = Color.Silver;
-            // Gathers every positive damage-related stat value from equipped items, in item order
-            // and then stat order, into one flat array.
-            var damages = Helper.Player.Items.Where(x => x.Equippable)
-                .ToDictionary(x => x.Stats.Where(a => a.Property == ItemProperty.Damage_From ||
-                                                        a.Property == ItemProperty.Damage_To ||
-               a.Property == ItemProperty.Percentage_To_Damage || a.Property == ItemProperty.Adds_Point_To_Damage)).Select(x => x.Key.Where(a => a.Value > 0)).SelectMany(x => x).Select(x => x.Value).ToArray();
+            // Sums each damage-related stat over the positive values of the equipped items, so
+            // the array holds the low, high, percent and flat bonus in this order.
+            var damages = new[] { ItemProperty.Damage_From, ItemProperty.Damage_To, ItemProperty.Percentage_To_Damage, ItemProperty.Adds_Point_To_Damage }
+                .Select(p => Helper.Player.Items.Where(x => x.Equippable).SelectMany(x => x.Stats).Where(a => a.Property == p && a.Value > 0).Sum(a => (int)a.Value)).ToArray();
 
-            // An empty array gives null here. Example fallback: strength 150, level 10 gives
+            // No positive damage stat at all. Example fallback: strength 150, level 10 gives
             // 1500/100+1, so "16-16".
-            if (damages.FirstOrDefault() == null)
+            if (damages.All(x => x == 0))
                 return ((Player.StrengthNow * Player.Level / 100) + 1)+"-"+((Player.StrengthNow * Player.Level / 100) + 1);
             else
             {
                 lblDamage.ForeColor = Color.FromArgb(162, 168, 195);
-                // Meaning comes only from position: 0 is low, 1 is high, 2 is percent, 3 is flat.
-                // Example: [10,20,50] becomes 15 and 30.
-                if (damages.Length == 3)
+                // Without a flat bonus only the percent applies. Example: [10,20,50,0] becomes 15
+                // and 30.
+                if (damages[3] == 0)
                 {
                     damages[0] += damages[0] * damages[2] / 100;
                     damages[1] += damages[1] * damages[2] / 100;
                 }
-                else if (damages.Length == 4)
+                else
                 {
                     // Adds the flat bonus after the percent. Example: [10,20,50,2] becomes 17 and
                     // 32.

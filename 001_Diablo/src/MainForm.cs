@@ -57,7 +57,11 @@ namespace Diablo
 
 
             // Subscribes before the resistance labels are written further down, so those
-            // assignments already raise LblResistsChanged.
+            // assignments already raise LblResistsChanged; removing it first keeps one handler
+            // across reads.
+            lblResistFire.TextChanged -= new EventHandler(LblResistsChanged);
+            lblResistLightning.TextChanged -= new EventHandler(LblResistsChanged);
+            lblResistMagic.TextChanged -= new EventHandler(LblResistsChanged);
             lblResistFire.TextChanged += new EventHandler(LblResistsChanged);
             lblResistLightning.TextChanged += new EventHandler(LblResistsChanged);
             lblResistMagic.TextChanged += new EventHandler(LblResistsChanged);
