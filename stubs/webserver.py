@@ -3,8 +3,9 @@
 Http.HttpGet / Http.HttpPost call. Usage: webserver.py PORT FOLDER
 
 It listens on 127.0.0.1:PORT and serves FOLDER: GET answers the file at that path (404 when
-there is none); a multipart/form-data POST saves the part named "file" under its filename and
-answers the URL at which GET returns it; a form POST answers its fields, one name=value a line.
+there is none); a multipart/form-data POST that ends with its closing boundary saves the part
+named "file" under its filename and answers the URL at which GET returns it; a form POST answers
+its fields, one name=value a line.
 """
 import os
 import re
@@ -38,6 +39,8 @@ class Handler(BaseHTTPRequestHandler):
             pairs = parse_qsl(body.decode("utf-8"), keep_blank_values=True)
             return self.answer(200, "".join(f"{k}={v}\n" for k, v in pairs).encode("utf-8"))
         boundary = b"--" + kind.split("boundary=", 1)[1].strip('"').encode("ascii")
+        if not body.endswith(boundary + b"--\r\n"):
+            return self.answer(400, b"multipart body not closed")
         for part in body.split(boundary):
             head, _, data = part.lstrip(b"\r\n").partition(b"\r\n\r\n")
             disposition = head.decode("utf-8", "replace")

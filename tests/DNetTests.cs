@@ -45,6 +45,50 @@ public class MsgTransTests
     }
 
     [Fact]
+    public void LargeAndBackToBackMessagesArriveWhole()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        var received = new System.Collections.Concurrent.BlockingCollection<NetMsg>();
+        var receiver = new MsgTrans();
+        receiver.MessageReceived += received.Add;
+        new Thread(() => receiver.Receive(listener.AcceptTcpClient())) { IsBackground = true }.Start();
+
+        var client = new TcpClient();
+        client.Connect(IPAddress.Loopback, ((IPEndPoint)listener.LocalEndpoint).Port);
+        var sender = new MsgTrans();
+        string large = new string('x', 300000);
+        sender.Send(client, new NetMsg(Setting.StreamType.chatMsg, new Message { mContent = large }));
+        sender.Send(client, new NetMsg(Setting.StreamType.chatMsg, new Message { mContent = "second" }));
+
+        NetMsg first, second;
+        Assert.True(received.TryTake(out first, 5000));
+        Assert.True(received.TryTake(out second, 5000));
+        Assert.Equal(large, ((Message)first.Data).mContent);
+        Assert.Equal("second", ((Message)second.Data).mContent);
+        client.Close();
+        listener.Stop();
+    }
+
+    [Fact]
+    public void ClosedConnectionRaisesOneClose()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        var received = new System.Collections.Concurrent.BlockingCollection<NetMsg>();
+        var receiver = new MsgTrans();
+        receiver.MessageReceived += received.Add;
+        new Thread(() => receiver.Receive(listener.AcceptTcpClient())) { IsBackground = true }.Start();
+
+        new TcpClient("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port).Close();
+        NetMsg msg;
+        Assert.True(received.TryTake(out msg, 5000));
+        Assert.Equal(Setting.StreamType.Close, msg?.Type);
+        Assert.False(received.TryTake(out msg, 500));
+        listener.Stop();
+    }
+
+    [Fact]
     public void ReceiveWithoutClientRaisesClose()
     {
         var trans = new MsgTrans();
@@ -58,6 +102,14 @@ public class MsgTransTests
     public void DeserilizeOfNoObjectGivesNull()
     {
         Assert.Null(MsgTrans.Deserilize(new byte[64]));
+    }
+
+    [Fact]
+    public void DeserilizeBuildsNoTypeOutsideTheChatsModel()
+    {
+        var bytes = new MemoryStream();
+        new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(bytes, new NetMsg(Setting.StreamType.chatMsg, new Version(1, 2)));
+        Assert.Null(MsgTrans.Deserilize(bytes.ToArray()));
     }
 }
 
@@ -115,6 +167,22 @@ public class HttpTests : IClassFixture<WebServer>
     public void HttpPostAnswersTheFields()
     {
         Assert.Equal("uid=alice\nmsg=hi\n", Http.HttpPost(server.Url + "form", "uid=alice&msg=hi"));
+    }
+
+    [Fact]
+    public void HttpPostPassesOnTheServersError()
+    {
+        var probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        string url = $"http://127.0.0.1:{((IPEndPoint)probe.LocalEndpoint).Port}/";
+        probe.Stop();
+        var http = new HttpListener();
+        http.Prefixes.Add(url);
+        http.Start();
+        http.BeginGetContext(ar => { var context = http.EndGetContext(ar); context.Response.StatusCode = 500; context.Response.Close(); }, null);
+        var error = Assert.Throws<WebException>(() => Http.HttpPost(url, "uid=alice"));
+        Assert.Equal(WebExceptionStatus.ProtocolError, error.Status);
+        http.Stop();
     }
 
     [Fact]

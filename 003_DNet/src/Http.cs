@@ -45,6 +45,10 @@ namespace DNet
                 //超时后返回空值
                 result = "";
             }
+            finally
+            {
+                response?.Close();
+            }
             return result;
         }
         /// <summary>
@@ -66,11 +70,13 @@ namespace DNet
             webrequestObject.ContentType = "application/x-www-form-urlencoded";
             webrequestObject.ContentLength = bytesToPost.Length;
             //创建请求数据流,以便向目标链接写入数据
-            Stream requestStream = webrequestObject.GetRequestStream();
-            //将请求数据写入到目标链接构建的数据流中
-            requestStream.Write(bytesToPost, 0, bytesToPost.Length);
-            //关闭该数据用流
-            requestStream.Close();
+            using (Stream requestStream = webrequestObject.GetRequestStream())
+            {
+                //将请求数据写入到目标链接构建的数据流中
+                requestStream.Write(bytesToPost, 0, bytesToPost.Length);
+                //关闭该数据用流
+                requestStream.Close();
+            }
             //创建WebResponse对象
             WebResponse webresponseObject = null;
             try
@@ -79,27 +85,32 @@ namespace DNet
             }
             catch (Exception)
             {
+                //错误状态或连接失败时交给调用者
+                throw;
             }
-            Stream responseStream = webresponseObject.GetResponseStream();
-            //创建一个StreamReader对象来响应流数据
-            StreamReader sr = new StreamReader(responseStream, encoding);
-            // 创建一个字符数组为数据流读取器保存数据的缓冲区
-            char[] cbuffer = new char[256];
-            //将数据流读取器的数据读到缓冲区内（在缓冲区内按照编码格式进行编码）并保存读取长度
-            int cread = sr.Read(cbuffer, 0, 256);
-            string responseData = null;
-            while (cread > 0)
+            using (webresponseObject)
             {
-                //从缓冲区取出数据并转成字符串
-                responseData += new string(cbuffer, 0, cread);
-                //将数据流读取器尚未读取的数据读到缓冲区内（在缓冲区内按照编码格式进行编码）并保存读取长度
-                cread = sr.Read(cbuffer, 0, 256);
+                Stream responseStream = webresponseObject.GetResponseStream();
+                //创建一个StreamReader对象来响应流数据
+                StreamReader sr = new StreamReader(responseStream, encoding);
+                // 创建一个字符数组为数据流读取器保存数据的缓冲区
+                char[] cbuffer = new char[256];
+                //将数据流读取器的数据读到缓冲区内（在缓冲区内按照编码格式进行编码）并保存读取长度
+                int cread = sr.Read(cbuffer, 0, 256);
+                string responseData = null;
+                while (cread > 0)
+                {
+                    //从缓冲区取出数据并转成字符串
+                    responseData += new string(cbuffer, 0, cread);
+                    //将数据流读取器尚未读取的数据读到缓冲区内（在缓冲区内按照编码格式进行编码）并保存读取长度
+                    cread = sr.Read(cbuffer, 0, 256);
+                }
+                //关闭数据流读取器
+                sr.Close();
+                //关闭http回应
+                webresponseObject.Close();
+                return responseData;
             }
-            //关闭数据流读取器
-            sr.Close();
-            //关闭http回应
-            webresponseObject.Close();
-            return responseData;
         }
     }
 }

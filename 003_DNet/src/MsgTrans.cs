@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Net.Sockets;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
@@ -71,7 +72,7 @@ namespace DNet
                 Done.Reset();
                 NetworkStream ns = client.GetStream();
                 ReadWriteObject reader = new ReadWriteObject(client);
-                ns.BeginRead(reader.readBytes, 0, (int)reader.readBytes.Length, new AsyncCallback(ReadCallback), reader);
+                ns.BeginRead(reader.readBytes, 0, 4, new AsyncCallback(ReadCallback), reader);
                 Done.WaitOne();
             }
             catch(Exception ex)
@@ -88,14 +89,32 @@ namespace DNet
                 Done.Set();
                 ReadWriteObject reader = (ReadWriteObject)ar.AsyncState;
                 int count = reader.netStream.EndRead(ar);
-                Received((NetMsg)Deserilize(reader.readBytes));
+                if (count == 0)
+                {
+                    Received(new NetMsg(Setting.StreamType.Close, "连接已断开"));
+                    return;
+                }
+                //每条消息前四个字节是它的长度，读满长度再解析
+                ReadFully(reader.netStream, reader.readBytes, count, 4);
+                byte[] data = new byte[BitConverter.ToInt32(reader.readBytes, 0)];
+                ReadFully(reader.netStream, data, 0, data.Length);
+                Received((NetMsg)Deserilize(data) ?? new NetMsg(Setting.StreamType.sysError, "消息无法解析"));
                 //重新监听
                 reader.InitReadArray();
-                reader.netStream.BeginRead(reader.readBytes, 0, (int)reader.readBytes.Length, new AsyncCallback(ReadCallback), reader);
+                reader.netStream.BeginRead(reader.readBytes, 0, 4, new AsyncCallback(ReadCallback), reader);
             }
             catch (Exception ex)
             {
                 Received(new NetMsg(Setting.StreamType.Close, ex.Message));
+            }
+        }
+        static void ReadFully(Stream stream, byte[] buffer, int offset, int size)
+        {
+            while (offset < size)
+            {
+                int count = stream.Read(buffer, offset, size - offset);
+                if (count == 0) throw new EndOfStreamException("连接已断开");
+                offset += count;
             }
         }
         /// <summary>
@@ -113,7 +132,7 @@ namespace DNet
                 IFormatter formatter = new BinaryFormatter();
                 MemoryStream ms = new MemoryStream();
                 formatter.Serialize(ms, obj);
-                byte[] bytes = ms.GetBuffer();
+                byte[] bytes = BitConverter.GetBytes((int)ms.Length).Concat(ms.ToArray()).ToArray();//长度在前，消息在后
                 ReadWriteObject writer = new ReadWriteObject(client);
                 writer.writeBytes = bytes;//发送数据的缓冲流
                 ns.BeginWrite(bytes, 0, bytes.Length, new AsyncCallback(SendCallback), writer);
@@ -141,7 +160,7 @@ namespace DNet
         {
             object oData = null;
             if (data == null) return null;
-            IFormatter formatter = new BinaryFormatter();
+            IFormatter formatter = new BinaryFormatter { Binder = new NetMsgBinder() };
             MemoryStream ms = new MemoryStream();
             ms.Write(data, 0, data.Length);
             ms.Position = 0;
@@ -158,5 +177,23 @@ namespace DNet
         }
 
         public bool Enable;
+    }
+    /// <summary>
+    /// 只允许解析DMod中的消息类型、基本类型，以及它们的数组和泛型集合
+    /// </summary>
+    class NetMsgBinder : SerializationBinder
+    {
+        public override Type BindToType(string assemblyName, string typeName)
+        {
+            Type type = Type.GetType(typeName + ", " + assemblyName);
+            if (type == null || !Allowed(type)) throw new SerializationException("不允许的类型: " + typeName);
+            return type;
+        }
+        static bool Allowed(Type type)
+        {
+            if (type.IsArray) return Allowed(type.GetElementType());
+            if (type.IsGenericType) return type.Namespace == "System.Collections.Generic" && type.GetGenericArguments().All(Allowed);
+            return type.Assembly == typeof(NetMsg).Assembly || type.IsPrimitive || type == typeof(string) || type == typeof(DateTime);
+        }
     }
 }

@@ -55,7 +55,7 @@ namespace DNet
             BinaryReader r = new BinaryReader(fileStream);
             //时间戳
             string strBoundary = "----------" + DateTime.Now.Ticks.ToString("x");
-            byte[] boundaryBytes = Encoding.ASCII.GetBytes("\r\n--" + strBoundary + "\r\n");
+            byte[] boundaryBytes = Encoding.ASCII.GetBytes("\r\n--" + strBoundary + "--\r\n");
             //请求头部信息 
             StringBuilder sb = new StringBuilder();
             sb.Append("--");
@@ -89,21 +89,23 @@ namespace DNet
                 long offset = 0;
                 //上传头部
                 int size = r.Read(buffer, 0, bufferLength);
-                Stream postStream = request.GetRequestStream();
-                postStream.Write(postHeaderBytes, 0, postHeaderBytes.Length);
-                while (size > 0)
+                using (Stream postStream = request.GetRequestStream())
                 {
-                    postStream.Write(buffer, 0, size);
-                    offset += size;
-
-                    size = r.Read(buffer, 0, bufferLength);
-                    if (OnTransfer != null)
+                    postStream.Write(postHeaderBytes, 0, postHeaderBytes.Length);
+                    while (size > 0)
                     {
-                        OnTransfer(offset,fileLength);
+                        postStream.Write(buffer, 0, size);
+                        offset += size;
+
+                        size = r.Read(buffer, 0, bufferLength);
+                        if (OnTransfer != null)
+                        {
+                            OnTransfer(offset,fileLength);
+                        }
                     }
+                    postStream.Write(boundaryBytes, 0, boundaryBytes.Length);//添加尾部边界 
+                    postStream.Close();
                 }
-                postStream.Write(boundaryBytes, 0, boundaryBytes.Length);//添加尾部边界 
-                postStream.Close();
                 //获取服务器端的响应 
                 WebResponse response = request.GetResponse();
                 Stream s = response.GetResponseStream();
@@ -135,22 +137,23 @@ namespace DNet
             try
             {
                 HttpWebRequest myHttpWebRequest = (HttpWebRequest)WebRequest.Create(address);
-                HttpWebResponse myResponse = (HttpWebResponse)myHttpWebRequest.GetResponse();
-                
-                Stream st = myResponse.GetResponseStream();
-                Stream so = new FileStream(LocalFilePath, FileMode.Create);
-                
-                
-                byte[] by = new byte[1024];
-                int osize = st.Read(by, 0, (int)by.Length);
-                while (osize > 0)
+                using (HttpWebResponse myResponse = (HttpWebResponse)myHttpWebRequest.GetResponse())
                 {
-                    so.Write(by, 0, osize);
-                    osize = st.Read(by, 0, (int)by.Length);
+                    Stream st = myResponse.GetResponseStream();
+                    using (Stream so = new FileStream(LocalFilePath, FileMode.Create))
+                    {
+                        byte[] by = new byte[1024];
+                        int osize = st.Read(by, 0, (int)by.Length);
+                        while (osize > 0)
+                        {
+                            so.Write(by, 0, osize);
+                            osize = st.Read(by, 0, (int)by.Length);
+                        }
+
+                        so.Close();
+                        st.Close();
+                    }
                 }
-                
-                so.Close();
-                st.Close();
                 return true;
             }
             catch
