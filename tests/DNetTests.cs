@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -21,25 +22,33 @@ public class DModTests
 
 public class MsgTransTests
 {
+    /// <summary>
+    /// Starts the listener and a MsgTrans receiving on the client it accepts.
+    /// </summary>
+    static BlockingCollection<NetMsg> Receiving(TcpListener listener)
+    {
+        listener.Start();
+        var received = new BlockingCollection<NetMsg>();
+        var receiver = new MsgTrans();
+        receiver.MessageReceived += received.Add;
+        new Thread(() => receiver.Receive(listener.AcceptTcpClient())) { IsBackground = true }.Start();
+        return received;
+    }
+
     [Fact]
     public void NetMsgCrossesLoopbackIntact()
     {
         var listener = new TcpListener(IPAddress.Loopback, 0);
-        listener.Start();
-        NetMsg received = null;
-        var arrived = new ManualResetEvent(false);
-        var receiver = new MsgTrans();
-        receiver.MessageReceived += msg => { if (received == null) { received = msg; arrived.Set(); } };
-        new Thread(() => receiver.Receive(listener.AcceptTcpClient())) { IsBackground = true }.Start();
-
+        var received = Receiving(listener);
         var client = new TcpClient();
         client.Connect(IPAddress.Loopback, ((IPEndPoint)listener.LocalEndpoint).Port);
         new MsgTrans().Send(client, new NetMsg(Setting.StreamType.chatMsg, new Message { mFromUid = "alice", mContent = "hi" }));
 
-        Assert.True(arrived.WaitOne(5000));
-        Assert.Equal(Setting.StreamType.chatMsg, received.Type);
-        Assert.Equal("hi", ((Message)received.Data).mContent);
-        Assert.Equal("alice", ((Message)received.Data).mFromUid);
+        NetMsg msg;
+        Assert.True(received.TryTake(out msg, 5000));
+        Assert.Equal(Setting.StreamType.chatMsg, msg.Type);
+        Assert.Equal("hi", ((Message)msg.Data).mContent);
+        Assert.Equal("alice", ((Message)msg.Data).mFromUid);
         client.Close();
         listener.Stop();
     }
@@ -48,12 +57,7 @@ public class MsgTransTests
     public void LargeAndBackToBackMessagesArriveWhole()
     {
         var listener = new TcpListener(IPAddress.Loopback, 0);
-        listener.Start();
-        var received = new System.Collections.Concurrent.BlockingCollection<NetMsg>();
-        var receiver = new MsgTrans();
-        receiver.MessageReceived += received.Add;
-        new Thread(() => receiver.Receive(listener.AcceptTcpClient())) { IsBackground = true }.Start();
-
+        var received = Receiving(listener);
         var client = new TcpClient();
         client.Connect(IPAddress.Loopback, ((IPEndPoint)listener.LocalEndpoint).Port);
         var sender = new MsgTrans();
@@ -74,12 +78,7 @@ public class MsgTransTests
     public void ClosedConnectionRaisesOneClose()
     {
         var listener = new TcpListener(IPAddress.Loopback, 0);
-        listener.Start();
-        var received = new System.Collections.Concurrent.BlockingCollection<NetMsg>();
-        var receiver = new MsgTrans();
-        receiver.MessageReceived += received.Add;
-        new Thread(() => receiver.Receive(listener.AcceptTcpClient())) { IsBackground = true }.Start();
-
+        var received = Receiving(listener);
         new TcpClient("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port).Close();
         NetMsg msg;
         Assert.True(received.TryTake(out msg, 5000));
