@@ -115,6 +115,18 @@ public class EditorTests : IClassFixture<Game>, IDisposable
     static object Call(object target, string method, params object[] args) =>
         target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(target, args);
 
+    /// <summary>
+    /// Writes offset and value pairs into the worn sword's record, then reads the hero again.
+    /// </summary>
+    void SetSwordFields(params int[] fieldValues)
+    {
+        var memory = File.ReadAllBytes(game.Memory);
+        for (int i = 0; i < fieldValues.Length; i += 2)
+            BitConverter.GetBytes(fieldValues[i + 1]).CopyTo(memory, Game.Worn + 4 * 368 + fieldValues[i]);
+        File.WriteAllBytes(game.Memory, memory);
+        form.LoadChar();
+    }
+
     [Fact]
     public void ShowsTheHerosStatsAndTotals()
     {
@@ -146,21 +158,14 @@ public class EditorTests : IClassFixture<Game>, IDisposable
     [Fact]
     public void DamageBonusesCountByTheirStat()
     {
-        var memory = File.ReadAllBytes(game.Memory);
-        BitConverter.GetBytes(0).CopyTo(memory, Game.Worn + 4 * 368 + 0xF4);
-        BitConverter.GetBytes(2).CopyTo(memory, Game.Worn + 4 * 368 + 0x124);
-        File.WriteAllBytes(game.Memory, memory);
-        form.LoadChar();
+        SetSwordFields(0xF4, 0, 0x124, 2);
         Assert.Equal("14-22", TextOf("lblDamage"));
     }
 
     [Fact]
     public void DamageWithoutAnEquippableWeaponComesFromStrengthAndLevel()
     {
-        var memory = File.ReadAllBytes(game.Memory);
-        BitConverter.GetBytes(0).CopyTo(memory, Game.Worn + 4 * 368 + 0x164);
-        File.WriteAllBytes(game.Memory, memory);
-        form.LoadChar();
+        SetSwordFields(0x164, 0);
         Assert.Equal("5-5", TextOf("lblDamage"));
     }
 
