@@ -6,7 +6,6 @@
 using static Diablo.Helper;
 using System.Drawing;
 using System.Linq;
-using System.Timers;
 using System.Windows.Forms;
 
 namespace Diablo

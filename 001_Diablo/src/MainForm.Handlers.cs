@@ -6,9 +6,7 @@
  */
 using System;
 using System.Media;
-using Microsoft.Win32;
 using System.Windows.Forms;
-using System.Collections.Generic;
 using System.Reflection;
 using System.Linq;
 using static Diablo.Helper;
@@ -40,32 +38,31 @@ namespace Diablo
 
     private void ActionItem(object sender, EventArgs e)
     {
-      MenuItem cm = ((MenuItem)sender);
+      MenuItem cm = (MenuItem)sender;
       // Single throws unless the Tag type has exactly one ItemAction property; its name must match
       // an ItemAction member, otherwise TryParse leaves the default.
-      PropertyInfo action = ((MenuItem)sender).Tag.GetType().GetProperties().Single(x => x.PropertyType == typeof(ItemAction));
+      PropertyInfo action = cm.Tag.GetType().GetProperties().Single(x => x.PropertyType == typeof(ItemAction));
       ItemAction tag;
       Enum.TryParse(action.Name, out tag);
 
-      PropertyInfo body = ((MenuItem)sender).Tag.GetType().GetProperties().Single(x => x.PropertyType == typeof(BodyType));
+      PropertyInfo body = cm.Tag.GetType().GetProperties().Single(x => x.PropertyType == typeof(BodyType));
       BodyType bodyType;
       Enum.TryParse(body.Name, out bodyType);
 
-      Dictionary<object, int> dict = Enum.GetValues(typeof(ItemAddresses)).Cast<object>().ToDictionary(x => x, x => (int)x);
       ItemAddresses arrayType;
-      // The BodyType member's name must also name an ItemAddresses member; dictAddress is that
+      // The BodyType member's name must also name an ItemAddresses member; address is that
       // member's integer value.
       Enum.TryParse(bodyType.ToString(), out arrayType);
-      int dictAddress;
-      dict.TryGetValue(arrayType, out dictAddress);
+      int address;
+      Addresses.TryGetValue(arrayType, out address);
       switch (tag)
       {
         case ItemAction.Import:
-          ImportItem(dictAddress);
+          ImportItem(address);
           break;
         case ItemAction.Export:
           Item currentExport = (((ContextMenu)cm.Parent).SourceControl as PictureBox).Tag as Item;
-          ExportItem(dictAddress, Helper.GetProperty(currentExport, ItemProperty.Full_Name).Value);
+          ExportItem(address, Helper.GetProperty(currentExport, ItemProperty.Full_Name).Value);
           break;
         case ItemAction.Edit:
           Item currentEdit = (((ContextMenu)cm.Parent).SourceControl as PictureBox).Tag as Item;

@@ -9,11 +9,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
-using System.Security.Cryptography;
-using System.Security.Permissions;
 using System.Windows.Forms;
-using ListView = System.Windows.Forms.ListView;
 
 namespace Diablo {
 	public partial class MainForm : Form {
@@ -57,30 +53,30 @@ namespace Diablo {
 						pic.Select(x => { x.Visible = false; return x; }).ToList();
 						match = pic.Last();
 						match.Visible = true;
-						match.Height = match.Height == 26 ? 55 : 55;
+						match.Height = 55;
 						match.SizeMode = PictureBoxSizeMode.CenterImage;
 						break;
 					case 3:
 						pic.Select(x => { x.Visible = false; return x; }).ToList();
 						match = pic.Last();
 						match.Visible = true;
-						match.Height = match.Height == 26 ? 82 : 82;
+						match.Height = 82;
 						match.SizeMode = PictureBoxSizeMode.CenterImage;
 						break;
 					case 4:
 						pic.Select(x => { x.Visible = false; return x; }).ToList();
 						match = pic.Last();
 						match.Visible = true;
-						match.Width = match.Width == 26 ? 55 : 55;
-						match.Height = match.Height == 26 ? 55 : 55;
+						match.Width = 55;
+						match.Height = 55;
 						match.SizeMode = PictureBoxSizeMode.CenterImage;
 						break;
 					case 6:
 						pic.Select(x => { x.Visible = false; return x; }).ToList();
 						match = pic.Last();
 						match.Visible = true;
-						match.Width = match.Width == 26 ? 55 : 55;
-						match.Height = match.Height == 26 ? 82 : 82;
+						match.Width = 55;
+						match.Height = 82;
 						match.SizeMode = PictureBoxSizeMode.CenterImage;
 						break;
 				}

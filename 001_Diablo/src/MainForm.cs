@@ -9,12 +9,9 @@
  */
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Drawing;
 using System.Linq;
-using System.Linq.Expressions;
 using System.Windows.Forms;
-using System.Windows.Forms.VisualStyles;
 
 namespace Diablo
 {
@@ -167,9 +164,9 @@ namespace Diablo
 
             // Single needs each worn item to carry exactly one Type stat. Only a two-handed weapon
             // in the left hand matches.
-            var e = Helper.Player.Items.OfType<Item>().SingleOrDefault(x => x.BodyType == Helper.BodyType.LHand && (Helper.ItemType)x.Stats.Single(s => s.Property == Helper.ItemProperty.Type).Value == Helper.ItemType.Two_Handed_Weapon);
+            var twoHandedWeapon = Helper.Player.Items.OfType<Item>().SingleOrDefault(x => x.BodyType == Helper.BodyType.LHand && (Helper.ItemType)x.Stats.Single(s => s.Property == Helper.ItemProperty.Type).Value == Helper.ItemType.Two_Handed_Weapon);
 
-            if (e != null)
+            if (twoHandedWeapon != null)
             {
                 // The right hand shows a faded copy of the left-hand weapon on a translucent back
                 // colour with alpha 100. This must run after picLHand.Image is set.
@@ -222,8 +219,7 @@ namespace Diablo
         private List<Item> GetPlayerItems()
         {
             // Worn items are read from the address listed for Head in Helper.Addresses.
-            List<Item> items = GetDiabloData(Helper.Addresses[Helper.ItemAddresses.Head]);
-            return items;
+            return GetDiabloData(Helper.Addresses[Helper.ItemAddresses.Head]);
         }
 
         private Inventory GetInventory()
@@ -239,18 +235,18 @@ namespace Diablo
 
             // The inventory and ground counts are each read as a single byte, so they range from 0
             // to 255.
-            byte[] iNumber = new byte[1];
-            byte[] gNumber = new byte[1];
+            byte[] inventoryItemNumber = new byte[1];
+            byte[] groundItemNumber = new byte[1];
 
             var slots = new List<Inventory.Slot>(40);
 
             // The same bytesRead is reused by every call and is overwritten each time.
-            Helper.ReadProcessMemory(Helper.pDiablo.Handle, new IntPtr(inventoryItemNumberAddress), iNumber, (uint)iNumber.Length, ref bytesRead);
-            Helper.ReadProcessMemory(Helper.pDiablo.Handle, new IntPtr(groundItemNumberAddress), gNumber, (uint)gNumber.Length, ref bytesRead);
+            Helper.ReadProcessMemory(Helper.pDiablo.Handle, new IntPtr(inventoryItemNumberAddress), inventoryItemNumber, (uint)inventoryItemNumber.Length, ref bytesRead);
+            Helper.ReadProcessMemory(Helper.pDiablo.Handle, new IntPtr(groundItemNumberAddress), groundItemNumber, (uint)groundItemNumber.Length, ref bytesRead);
             Helper.ReadProcessMemory(Helper.pDiablo.Handle, new IntPtr(inventoryAddress), itemsBytes, (uint)itemsBytes.Length, ref bytesRead);
 
-            InventoryItemsCount = iNumber[0];
-            GroundItemsCount = gNumber[0];
+            InventoryItemsCount = inventoryItemNumber[0];
+            GroundItemsCount = groundItemNumber[0];
 
             // The item records are read before the slots are built, because each filled cell
             // points into this list.
@@ -263,11 +259,11 @@ namespace Diablo
                 // and Single needs exactly one box with that name in panel1.
                 var slot = new Inventory.Slot()
                 {
-                    Address = inventoryAddress + (c * 368),
+                    Address = inventoryAddress + (c * Helper.ItemSize),
                     InventoryPosition = c + 1,
                     Value = itemsBytes[c] != 0 ? (int?)itemsBytes[c] : null,
                     SlotItem = itemsBytes[c] != 0 ? (int?)(256 - itemsBytes[c]) : null,
-                    Pic = Helper.GetAllControls<PictureBox>(panel1).Single(x => x.Name == ("pic" + (c + 1)).ToString()),
+                    Pic = Helper.GetAllControls<PictureBox>(panel1).Single(x => x.Name == "pic" + (c + 1)),
                     SlotType = Helper.SlotType.Inventory
                 };
 
@@ -292,7 +288,7 @@ namespace Diablo
                 Slots = slots,
                 SlotItemsInBytes = items.SelectMany(x => x.ItemBytes).ToArray(),
                 Items = items,
-                ItemGroundCount = gNumber[0]
+                ItemGroundCount = groundItemNumber[0]
             };
             return inventory;
         }
