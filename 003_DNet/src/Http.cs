@@ -78,17 +78,7 @@ namespace DNet
                 requestStream.Close();
             }
             //创建WebResponse对象
-            WebResponse webresponseObject = null;
-            try
-            {
-                webresponseObject = webrequestObject.GetResponse();
-            }
-            catch (Exception)
-            {
-                //错误状态或连接失败时交给调用者
-                throw;
-            }
-            using (webresponseObject)
+            using (WebResponse webresponseObject = webrequestObject.GetResponse())
             {
                 Stream responseStream = webresponseObject.GetResponseStream();
                 //创建一个StreamReader对象来响应流数据

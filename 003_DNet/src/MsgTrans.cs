@@ -19,16 +19,16 @@ namespace DNet
         {
             this.client = client;
             netStream = client.GetStream();
-            readBytes = new byte[(int)client.ReceiveBufferSize];
-            writeBytes = new byte[(int)client.SendBufferSize];
+            readBytes = new byte[client.ReceiveBufferSize];
+            writeBytes = new byte[client.SendBufferSize];
         }
         public void InitReadArray()
         {
-            readBytes = new byte[(int)client.ReceiveBufferSize];
+            readBytes = new byte[client.ReceiveBufferSize];
         }
         public void InitWriteArray()
         {
-            writeBytes = new byte[(int)client.SendBufferSize];
+            writeBytes = new byte[client.SendBufferSize];
         }
     }
     /// <summary>

@@ -1,11 +1,7 @@
 using System;
-using System.Linq;
 using System.Text;
 using System.Net;
-using System.Net.Sockets;
 using System.IO;
-using System.Runtime.Serialization.Formatters.Binary;
-using System.Threading;
 
 namespace DNet
 {
@@ -143,11 +139,11 @@ namespace DNet
                     using (Stream so = new FileStream(LocalFilePath, FileMode.Create))
                     {
                         byte[] by = new byte[1024];
-                        int osize = st.Read(by, 0, (int)by.Length);
+                        int osize = st.Read(by, 0, by.Length);
                         while (osize > 0)
                         {
                             so.Write(by, 0, osize);
-                            osize = st.Read(by, 0, (int)by.Length);
+                            osize = st.Read(by, 0, by.Length);
                         }
 
                         so.Close();
